@@ -1,0 +1,7 @@
+namespace GroupQuiz.Data.Models
+{
+    public class Player
+    {
+        public int Location { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using GroupQuiz.Data.Models;
+
+namespace GroupQuiz.Data.Services
+{
+    public interface IGameInfoReader
+    {
+        GameInfo GetGameInfo(string path);
+    }
+}

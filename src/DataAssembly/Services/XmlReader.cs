@@ -1,0 +1,31 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Xml.Serialization;
+using GroupQuiz.Data.Models;
+using NLog;
+
+namespace GroupQuiz.Data.Services
+{
+    class XmlReader : IGameInfoReader
+    {
+        public GameInfo GetGameInfo(string path)
+        {
+            try
+            {
+                XmlSerializer serializer = new XmlSerializer(typeof(GameInfo));
+                GameInfo gameInfo;
+                using (StreamReader reader = new StreamReader(path, Encoding.GetEncoding("Windows-1252")))
+                {
+                    gameInfo = (GameInfo)serializer.Deserialize(reader);
+                }
+                return gameInfo;
+            }
+            catch (Exception e)
+            {
+                LogManager.GetCurrentClassLogger().Error(e, "Error while parsing the config file");
+            }
+            return null;
+        }
+    }
+}
