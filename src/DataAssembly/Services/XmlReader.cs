@@ -13,6 +13,7 @@ namespace GroupQuiz.Data.Services
         {
             try
             {
+                Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
                 XmlSerializer serializer = new XmlSerializer(typeof(GameInfo));
                 GameInfo gameInfo;
                 using (StreamReader reader = new StreamReader(path, Encoding.GetEncoding("Windows-1252")))
