@@ -15,12 +15,10 @@ namespace GroupQuiz.Data.Services
             {
                 Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
                 XmlSerializer serializer = new XmlSerializer(typeof(GameInfo));
-                GameInfo gameInfo;
                 using (StreamReader reader = new StreamReader(path, Encoding.GetEncoding("Windows-1252")))
                 {
-                    gameInfo = (GameInfo)serializer.Deserialize(reader);
+                    return (GameInfo)serializer.Deserialize(reader);
                 }
-                return gameInfo;
             }
             catch (Exception e)
             {
